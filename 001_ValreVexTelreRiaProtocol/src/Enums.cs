@@ -17,6 +17,18 @@ namespace ValreVex.TelreRia.Protocol
         Dump = 0x46
     }
 
+    /// <summary>
+    /// Message types of the PlusConnect gateway, the first byte of each UDP message.
+    /// Exit with 1 registers or renews, Exit with 0 leaves; ErrorMessage carries the gateway's
+    /// text; ZSchedActionPacket carries the 2-byte little-endian transmitter id, then a packet.
+    /// </summary>
+    public enum PlusTalkPacket : byte
+    {
+        Exit = 0,
+        ErrorMessage = 1,
+        ZSchedActionPacket = 2
+    }
+
     public enum FanMode
     {
         Auto = 0,

@@ -1,8 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using HarrisProtocol.Connections;
 using ValreVex.TelreRia.Monitor;
-using ValreVex.TelreRia.Control;
 
 namespace ValreVex.TelreRia.Monitor.Layouts {
 	public partial class Z16HDPlus : LayoutBase {

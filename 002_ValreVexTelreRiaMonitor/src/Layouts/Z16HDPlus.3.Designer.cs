@@ -1,11 +1,8 @@
 namespace ValreVex.TelreRia.Monitor.Layouts
 {
     using System;
-    using Supermon;
     using System.Windows.Forms;
     using System.Drawing;
-    using ValreVex.Harris.Protocol.Z;
-    using ValreVex.Harris;
 
     public partial class Z16HDPlus : LayoutBase
     {

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ValreVex.Jalvelin.Controls;
-using ValreVex.TelreRia.Monitor.ControlHelpers;
 
 namespace ValreVex.TelreRia.Monitor.Layouts
 {

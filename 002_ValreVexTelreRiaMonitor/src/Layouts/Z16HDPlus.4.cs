@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using ValreVex.TelreRia.Properties;
 using ValreVex.TelreRia.Protocol;
-
-using HarrisProtocol;
 
 namespace ValreVex.TelreRia.Monitor.Layouts
 {
@@ -77,23 +74,23 @@ namespace ValreVex.TelreRia.Monitor.Layouts
 			{
 				// Each LED shows one bit of the master status word. Swapping two enum members here
 				// would silently swap their lights.
-				ledOnHigh.Value       = Status.GetMasterStatus(StatusPacket.MasterStatusBits.OnHi);
-				ledOnLow.Value        = Status.GetMasterStatus(StatusPacket.MasterStatusBits.OnLo);
+				ledOnHigh.Value       = Status.GetMasterStatus(StatusPacket.MasterStatusBits.OnHigh);
+				ledOnLow.Value        = Status.GetMasterStatus(StatusPacket.MasterStatusBits.OnLow);
 				ledOff.Value          = Status.GetMasterStatus(StatusPacket.MasterStatusBits.Off);
-				ledInterlock.Value    = Status.GetMasterStatus(StatusPacket.MasterStatusBits.Interlock);
-				ledFailsafe.Value     = Status.GetMasterStatus(StatusPacket.MasterStatusBits.FaultShutoff);
-				ledRmtDisabled.Value  = Status.GetMasterStatus(StatusPacket.MasterStatusBits.RemoteDisable);
+				ledInterlock.Value    = Status.GetMasterStatus(StatusPacket.MasterStatusBits.Interlock1);
+				ledFailsafe.Value     = Status.GetMasterStatus(StatusPacket.MasterStatusBits.Failsafe);
+				ledRmtDisabled.Value  = Status.GetMasterStatus(StatusPacket.MasterStatusBits.RemoteDisabled);
 				ledRFMute.Value       = Status.GetMasterStatus(StatusPacket.MasterStatusBits.Mute);
-				ledFoldback.Value     = Status.GetMasterStatus(StatusPacket.MasterStatusBits.Foldback);
-				ledPowerLow.Value     = Status.GetMasterStatus(StatusPacket.MasterStatusBits.PowerLow);
-				ledSummary.Value      = Status.GetMasterStatus(StatusPacket.MasterStatusBits.Alarm);
+				ledFoldback.Value     = Status.GetMasterStatus(StatusPacket.MasterStatusBits.Foldback1);
+				ledPowerLow.Value     = Status.GetMasterStatus(StatusPacket.MasterStatusBits.XmtrPwrLow);
+				ledSummary.Value      = Status.GetMasterStatus(StatusPacket.MasterStatusBits.SummaryFault);
 				ledExciter.Value      = Status.GetMasterStatus(StatusPacket.MasterStatusBits.ExciterFault);
-				ledPS.Value           = Status.GetMasterStatus(StatusPacket.MasterStatusBits.PAPSun);
-				ledVswr.Value         = Status.GetMasterStatus(StatusPacket.MasterStatusBits.VSWR);
-				ledPA.Value           = Status.GetMasterStatus(StatusPacket.MasterStatusBits.Overtemp);
-				ledIsoLoad.Value      = Status.GetMasterStatus(StatusPacket.MasterStatusBits.CombinerFault);
-				ledIpa.Value          = Status.GetMasterStatus(StatusPacket.MasterStatusBits.IPAFault);
-				ledPhaseLoss.Value    = Status.GetMasterStatus(StatusPacket.MasterStatusBits.InputPhaseLoss);
+				ledPS.Value           = Status.GetMasterStatus(StatusPacket.MasterStatusBits.PsFault);
+				ledVswr.Value         = Status.GetMasterStatus(StatusPacket.MasterStatusBits.VswrFault);
+				ledPA.Value           = Status.GetMasterStatus(StatusPacket.MasterStatusBits.PAFault);
+				ledIsoLoad.Value      = Status.GetMasterStatus(StatusPacket.MasterStatusBits.IsoLoadFault);
+				ledIpa.Value          = Status.GetMasterStatus(StatusPacket.MasterStatusBits.IpaFault);
+				ledPhaseLoss.Value    = Status.GetMasterStatus(StatusPacket.MasterStatusBits.PhaseLoss);
 			}
 			#endregion
 			#region Voltage

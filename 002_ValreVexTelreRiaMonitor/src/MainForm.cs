@@ -68,9 +68,7 @@ namespace ValreVex.TelreRia.Monitor
 			{
 				if (sender != m_connection)
 					return;
-				m_connection.Dispose();
-				m_connection = null;
-				btnConnect.Text = "Connect";
+				CloseConnection();
 				lblStatus.Text = e.ErrorMessage;
 			}));
 		}
@@ -105,6 +103,14 @@ namespace ValreVex.TelreRia.Monitor
 		private void Disconnect()
 		{
 			m_connection.Disconnect();
+			CloseConnection();
+		}
+
+		/// <summary>
+		/// Closes the socket, so the user can connect again.
+		/// </summary>
+		private void CloseConnection()
+		{
 			m_connection.Dispose();
 			m_connection = null;
 			btnConnect.Text = "Connect";

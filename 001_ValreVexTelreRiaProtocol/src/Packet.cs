@@ -118,13 +118,15 @@ namespace ValreVex.TelreRia.Protocol
                 throw new Exception("Bad packet length");
             Data = new byte[PacketLength];
             System.Array.Copy(buffer, index, Data, 0, PacketLength);
-            index += PacketLength - 1;
+            index += PacketLength;
             if (index < 0 || buffer.Length - index < ChecksumSize)
                 throw new Exception("Bad packet length");
             ushort bufferChecksum = (ushort)(buffer[index++] << 8);
             bufferChecksum += buffer[index++];
 
             ushort checksum = GetChecksum(buffer, PacketLength + 8);
+            if (checksum != bufferChecksum)
+                throw new Exception("Bad checksum");
         }
 
         /// <summary>
@@ -208,7 +210,7 @@ namespace ValreVex.TelreRia.Protocol
 
         protected static double CalibrateUInt32(byte[] buffer, ref int index, double divider)
         {
-            double value = ((buffer[index++] << 24) + (buffer[index++] << 16) + (buffer[index++] << 8) + buffer[index++]);
+            double value = (((uint)buffer[index++] << 24) + (buffer[index++] << 16) + (buffer[index++] << 8) + buffer[index++]);
             return value / divider;
         }
     }

@@ -37,6 +37,14 @@ namespace ValreVex.TelreRia.Tests
 			byte[] lengthPastBuffer = Voltage(1);
 			lengthPastBuffer[2] = 40;
 			Assert.Equal("Bad packet length", Assert.Throws<Exception>(() => Packet.CreatePacket(lengthPastBuffer)).Message);
+
+			byte[] checksumCut = Voltage(1);
+			Array.Resize(ref checksumCut, checksumCut.Length - 1);
+			Assert.Equal("Bad packet length", Assert.Throws<Exception>(() => Packet.CreatePacket(checksumCut)).Message);
+
+			byte[] corrupt = Voltage(1);
+			corrupt[9]++;
+			Assert.Equal("Bad checksum", Assert.Throws<Exception>(() => Packet.CreatePacket(corrupt)).Message);
 		}
 
 		[Fact]

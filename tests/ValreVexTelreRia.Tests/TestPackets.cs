@@ -20,9 +20,21 @@ namespace ValreVex.TelreRia.Tests
 		{
 			List<byte> bytes = new List<byte> { (byte)'H', (byte)'B', (byte)(8 + data.Length), 1, 2, (byte)type, (byte)id2, 0 };
 			bytes.AddRange(data);
-			bytes.Add(0);
-			bytes.Add(0);
+			ushort checksum = Checksum.Of(bytes.ToArray());
+			bytes.Add((byte)(checksum >> 8));
+			bytes.Add((byte)checksum);
 			return bytes.ToArray();
+		}
+
+		/// <summary>Reaches the packet's own checksum of the header and data.</summary>
+		class Checksum : Packet
+		{
+			Checksum() : base(null) { }
+
+			public static ushort Of(byte[] bytes)
+			{
+				return GetChecksum(bytes, bytes.Length);
+			}
 		}
 
 		public static T Create<T>(PacketType type, int id2, byte[] data) where T : Packet

@@ -152,6 +152,12 @@ namespace ValreVex.TelreRia.Monitor
 						break;
 					}
 				}
+				catch (SocketException ex)
+				{
+					// A failed registration renewal ends the connection as a failed receive does.
+					OnConnectionError(ex.Message);
+					break;
+				}
 				catch
 				{
 				}

@@ -69,7 +69,7 @@ namespace ValreVex.TelreRia.Tests
 				Assert.True(Lit(layout, "ledIboc1Fault"));
 				Assert.Equal(51, Value(layout, "txtIboc2In"));
 				Assert.Equal(48.0, Value(layout, "txtPS3Voltage"), 6);
-				Assert.Equal(48.0, Value(layout, "txtPAVoltage"), 6);
+				Assert.Equal(47.0, Value(layout, "txtPAVoltage"), 6);
 				Assert.Equal((6794 + 6795 + 6796 + 6797 - 679 - 340) / 67.9428, Value(layout, "txtPACurrent"), 6);
 				Assert.Equal(31, Value(layout, "txtAZ"));
 				Assert.Equal(42, Value(layout, "txtBZ"));

@@ -48,11 +48,11 @@ namespace ValreVex.TelreRia.Tests
 			data[offset + 1] = (byte)value;
 		}
 
-		/// <summary>Supplies 48 V and 44 V; gate n of controller c is raw 100 + 8c + n.</summary>
+		/// <summary>Supplies 48 V and 44 V, both 44 V on controller 1; gate n of controller c is raw 100 + 8c + n.</summary>
 		public static byte[] Voltage(int controller)
 		{
 			byte[] data = new byte[12];
-			Put16(data, 0, 732);
+			Put16(data, 0, controller == 1 ? 671 : 732);
 			Put16(data, 2, 671);
 			for (int pa = 0; pa < 8; pa++)
 				data[4 + pa] = (byte)(100 + 8 * controller + pa);

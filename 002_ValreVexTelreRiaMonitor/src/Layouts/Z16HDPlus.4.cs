@@ -154,19 +154,19 @@ namespace ValreVex.TelreRia.Monitor.Layouts
 		}
 
 		/// <summary>
-		/// Virtual so a model variant can derive PA voltage differently. Supply 2 is weighted one
-		/// half and supplies 3 and 4 one quarter each, and supply 1 is not used. With 50, 48 and 52
-		/// the result is 25 + 12 + 13 = 50. All three packets must be present, otherwise the
-		/// previous value stays.
+		/// Virtual so a model variant can derive PA voltage differently. It is the average of the
+		/// four supplies, each weighted one quarter. With 50, 49, 48 and 53 the result is 50. All
+		/// four packets must be present, otherwise the previous value stays.
 		/// </summary>
 		protected virtual void SetPAVoltage()
 		{
 			#region PA Voltage
-			if (Voltage2 != null
+			if (Voltage1 != null
+			    && Voltage2 != null
 			    && Voltage3 != null
 			    && Voltage4 != null)
 			{
-				txtPAVoltage.Value = (Voltage2.Supply1/2 + Voltage3.Supply1/4 + Voltage4.Supply1/4);
+				txtPAVoltage.Value = (Voltage1.Supply1/4 + Voltage2.Supply1/4 + Voltage3.Supply1/4 + Voltage4.Supply1/4);
 			}
 			#endregion
 		}

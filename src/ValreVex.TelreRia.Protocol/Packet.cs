@@ -105,9 +105,9 @@ namespace ValreVex.TelreRia.Protocol
                 throw new Exception("Bad header ID");
 
             PacketLength = buffer[index++];
-            if (PacketLength < 8)
+            if (PacketLength < HeaderSize)
                 throw new Exception("Bad header size");
-            PacketLength -= 8;
+            PacketLength -= HeaderSize;
 
             PacketSource = buffer[index++];
             PacketDestination = buffer[index++];
@@ -124,7 +124,7 @@ namespace ValreVex.TelreRia.Protocol
             ushort bufferChecksum = (ushort)(buffer[index++] << 8);
             bufferChecksum += buffer[index++];
 
-            ushort checksum = GetChecksum(buffer, PacketLength + 8);
+            ushort checksum = GetChecksum(buffer, PacketLength + HeaderSize);
             if (checksum != bufferChecksum)
                 throw new Exception("Bad checksum");
         }
@@ -146,10 +146,10 @@ namespace ValreVex.TelreRia.Protocol
         {
             for (int i = 8; i > 0; i--)
             {
-                ushort tempx = (ushort)(crc & 0x8000);
+                ushort highBit = (ushort)(crc & 0x8000);
                 crc = (ushort)(crc << 1);
                 if (((data = (ushort)(data << 1)) & 0x100) != 0) crc = (ushort)(crc | 1);
-                if (tempx != 0) crc = (ushort)(crc ^ 0x1021);
+                if (highBit != 0) crc = (ushort)(crc ^ 0x1021);
             }
         }
 

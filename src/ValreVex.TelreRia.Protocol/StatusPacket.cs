@@ -192,10 +192,8 @@ namespace ValreVex.TelreRia.Protocol
 
         public bool GetPSStatus(PSStatusBits value, int psNumber)
         {
-            // psNumber is 1-based. The stride uses ControllerBytes, which has the same value (4)
-            // as PSBytes, so the result matches. E.g. supply 1 with Tap1 (bit 8) reads byte 29,
-            // bit 0.
-            int index = (int)value / 8 + FirstPS + (psNumber - 1) * ControllerBytes;
+            // psNumber is 1-based. E.g. supply 1 with Tap1 (bit 8) reads byte 29, bit 0.
+            int index = (int)value / 8 + FirstPS + (psNumber - 1) * PSBytes;
             int position = (int)value % 8;
             return GetBit(Data[index], position);
         }

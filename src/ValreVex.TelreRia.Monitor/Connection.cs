@@ -79,8 +79,7 @@ namespace ValreVex.TelreRia.Monitor
 									{
 										// Everything after the type byte is the gateway's error
 										// text.
-										string excpString = Encoding.ASCII.GetString(data, 1, data.Length - 1);
-										OnConnectionError(excpString);
+										OnConnectionError(Encoding.ASCII.GetString(data, 1, data.Length - 1));
 										done = true;
 										break;
 									}

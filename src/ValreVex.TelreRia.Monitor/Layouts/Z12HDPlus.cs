@@ -24,7 +24,7 @@ namespace ValreVex.TelreRia.Monitor.Layouts
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && components != null)
-				(components as IDisposable).Dispose();
+				components.Dispose();
 			base.Dispose(disposing);
 		}
 		
